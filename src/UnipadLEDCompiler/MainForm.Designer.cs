@@ -371,6 +371,7 @@ namespace UnipadLEDCompiler
             this.clearTextToolStripMenuItem.Name = "clearTextToolStripMenuItem";
             this.clearTextToolStripMenuItem.Size = new System.Drawing.Size(224, 26);
             this.clearTextToolStripMenuItem.Text = "Clear Text";
+            this.clearTextToolStripMenuItem.Click += new System.EventHandler(this.clearTextToolStripMenuItem_Click);
             // 
             // expressionToolStripMenuItem
             // 

@@ -511,6 +511,11 @@ namespace UnipadLEDCompiler
             helpForm.Show();
         }
 
+        private void clearTextToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            LEDEditor.Text = string.Empty;
+        }
+
         private void expansionToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Word boundaries limit each replacement to whole short keywords. For example, "o 1 2

@@ -42,6 +42,7 @@ namespace UnipadLEDCompiler
                 // This writes the editor text to the path chosen in the dialog. If the dialog is
                 // cancelled, nothing is written.
                 File.WriteAllText(Savefile.FileName, LEDEditor.Text);
+                saved = true;
             }
         }
         private void SaveMessage()
@@ -469,11 +470,11 @@ namespace UnipadLEDCompiler
             {
                 LEDEditor.Text = File.ReadAllText(Openfile.FileName);
                 filename = Openfile.FileName;
-            }
 
-            // This must come after Text is set above, because setting Text raises TextChanged,
-            // which sets saved to false.
-            saved = true;
+                // This must come after Text is set above, because setting Text raises TextChanged,
+                // which sets saved to false.
+                saved = true;
+            }
         }
 
         private void saveSToolStripMenuItem_Click(object sender, EventArgs e)
@@ -486,6 +487,7 @@ namespace UnipadLEDCompiler
             else
             {
                 File.WriteAllText(filename, LEDEditor.Text);
+                saved = true;
             }
         }
 

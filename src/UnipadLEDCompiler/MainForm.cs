@@ -277,7 +277,7 @@ namespace UnipadLEDCompiler
                                 // A fifth word of "0" is skipped by the outer test because 0 is a
                                 // valid colour. Only non-zero values go through the number and
                                 // range check.
-                                if(words[2] != string.Empty)
+                                if(words[4] != string.Empty)
                                 {
                                     if(w==0)
                                     {

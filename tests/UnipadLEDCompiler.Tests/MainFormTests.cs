@@ -31,6 +31,14 @@ namespace UnipadLEDCompiler.Tests
             Field<ToolStripMenuItem>(form, menuItem).PerformClick();
         }
 
+        // Save with a path already known, as after an Open, so that no dialog is shown.
+        static void SaveTo(MainForm form, string path, string script)
+        {
+            typeof(MainForm).GetField("filename", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, path);
+            Field<FastColoredTextBox>(form, "LEDEditor").Text = script;
+            Click(form, "saveSToolStripMenuItem");
+        }
+
         [Fact]
         public void StartFillsTheColourListNumbered0To127()
         {
@@ -116,9 +124,7 @@ namespace UnipadLEDCompiler.Tests
             string path = Path.GetTempFileName();
             using (MainForm form = Show())
             {
-                typeof(MainForm).GetField("filename", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, path);
-                Field<FastColoredTextBox>(form, "LEDEditor").Text = "d 100";
-                Click(form, "saveSToolStripMenuItem");
+                SaveTo(form, path, "d 100");
                 // Unsaved edits would stop New File at its modal question.
                 Assert.True(Field<bool>(form, "saved"));
 
@@ -136,10 +142,7 @@ namespace UnipadLEDCompiler.Tests
             string path = Path.GetTempFileName();
             using (MainForm form = Show())
             {
-                typeof(MainForm).GetField("filename", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, path);
-                Field<FastColoredTextBox>(form, "LEDEditor").Text = "o 1 2 a 5";
-
-                Click(form, "saveSToolStripMenuItem");
+                SaveTo(form, path, "o 1 2 a 5");
 
                 Assert.Equal("o 1 2 a 5", File.ReadAllText(path));
             }

@@ -164,7 +164,9 @@ namespace UnipadLEDCompiler
                 int count = 1;
                 foreach (string line in text)
                 {
-                    string[] words = line.Split(' ');
+                    // Lines split at '\n' keep the '\r' of a CRLF ending, which would stick to the
+                    // last word.
+                    string[] words = line.TrimEnd('\r').Split(' ');
                         // An empty first word is allowed, so blank lines and lines starting with a
                         // space give no error.
                         if (words[0] != "o" && words[0] != "f" && words[0] != "off" && words[0] != "on" && words[0] != "d" && words[0] != "delay" && words[0] != string.Empty)

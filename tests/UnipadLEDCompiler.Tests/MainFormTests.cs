@@ -82,6 +82,7 @@ namespace UnipadLEDCompiler.Tests
 
         [Theory]
         [InlineData("o 1 2 a 5\nd 100\nf mc 20", "")]
+        [InlineData("o 1 2 a\r\n\r\nd 100", "")]
         [InlineData("x 9 9", "Error in line 1 : x is not correct. It must be start with [on, off, o, f, d, delay]")]
         [InlineData("d 100\no q 2", "Error in line 2 : q is not number.")]
         [InlineData("f 0 2", "Error in line 1 : 0 is out of range. put number 1 to 8.")]

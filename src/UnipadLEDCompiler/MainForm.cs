@@ -42,6 +42,7 @@ namespace UnipadLEDCompiler
                 // This writes the editor text to the path chosen in the dialog. If the dialog is
                 // cancelled, nothing is written.
                 File.WriteAllText(Savefile.FileName, LEDEditor.Text);
+                filename = Savefile.FileName;
                 saved = true;
             }
         }
@@ -49,20 +50,27 @@ namespace UnipadLEDCompiler
         {
             DialogResult result = DialogResult.None;
 
-            // Choosing Cancel leaves both the text and the saved flag unchanged.
+            // Choosing Cancel leaves the text, its path and the saved flag unchanged.
             result = MessageBox.Show("Do you want to save?", "Save?", MessageBoxButtons.YesNoCancel);
             if(result == DialogResult.Yes)
             {
                 SaveFile();
-                LEDEditor.Text = string.Empty;
-                // Clearing Text raises TextChanged, which sets saved to false. Resetting it to
-                // true must therefore follow the clear.
-                saved = true;
+                // Callers ask only with unsaved edits, so saved is still false when the save
+                // dialog was cancelled. The text is then kept, as with Cancel.
+                if(saved)
+                {
+                    LEDEditor.Text = string.Empty;
+                    // Clearing Text raises TextChanged, which sets saved to false. Resetting it to
+                    // true must therefore follow the clear.
+                    saved = true;
+                    filename = null;
+                }
             }
             else if(result == DialogResult.No)
             {
                 LEDEditor.Text = string.Empty;
                 saved = true;
+                filename = null;
             }
         }
         private void ErrorAppendText(string content, int line)
@@ -451,14 +459,13 @@ namespace UnipadLEDCompiler
             {
                 LEDEditor.Text = string.Empty;
                 saved = true;
+                // A new document has no file path, so the next Save shows the dialog.
+                filename = null;
             }
             else if(!saved)
             {
                 SaveMessage();
             }
-
-            // A new document has no file path, so the next Save shows the dialog.
-            filename = null;
         }
 
         private void openOToolStripMenuItem_Click(object sender, EventArgs e)

@@ -281,19 +281,19 @@ namespace UnipadLEDCompiler
                             // the 128 ColorList images.
                             if(words.Length >= 5 && words[4] != "0" && words[4] != string.Empty)
                             {
-                                int w;
-                                int.TryParse(words[4], out w);
+                                int color;
+                                int.TryParse(words[4], out color);
 
                                 // A fifth word of "0" is skipped by the outer test because 0 is a
                                 // valid colour. Only non-zero values go through the number and
                                 // range check.
                                 if(words[4] != string.Empty)
                                 {
-                                    if(w==0)
+                                    if(color==0)
                                     {
                                         ErrorAppendText(words[4] + " is not number.", count);
                                     }
-                                    else if(w>127 || w<0)
+                                    else if(color>127 || color<0)
                                     {
                                         ErrorAppendText(words[4] + " is out of range. put number 0 to 127.", count);
                                     }
